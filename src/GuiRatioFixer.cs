@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class GuiRatioFixer : MonoBehaviour
+{	
+	private float m_NativeRatio = 1.3333334f;
+
+	void Start () 
+	{	
+		float defaultRatio = (float)Screen.width / (float)Screen.height;
+		
+		Vector3 v3 = transform.localScale;
+		
+		// A 16:9 screen gives 1.3333/1.7778 = 0.75 width scale.
+		v3.x = v3.x * (m_NativeRatio / defaultRatio);
+		
+		transform.localScale = v3;
+	}
+}
