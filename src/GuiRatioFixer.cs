@@ -6,7 +6,7 @@ public class GuiRatioFixer : MonoBehaviour
 
 	void Start () 
 	{	
-		float defaultRatio = (float)Screen.width / (float)Screen.height;
+		float defaultRatio = (float)Screen.width / Screen.height;
 		
 		Vector3 v3 = transform.localScale;
 		
