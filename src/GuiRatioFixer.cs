@@ -6,12 +6,12 @@ public class GuiRatioFixer : MonoBehaviour
 
 	void Start () 
 	{	
-		float defaultRatio = (float)Screen.width / Screen.height;
+		float screenRatio = (float)Screen.width / Screen.height;
 		
 		Vector3 v3 = transform.localScale;
 		
 		// A 16:9 screen gives 1.3333/1.7778 = 0.75 width scale.
-		v3.x = v3.x * (m_NativeRatio / defaultRatio);
+		v3.x = v3.x * (m_NativeRatio / screenRatio);
 		
 		transform.localScale = v3;
 	}
